@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+
+namespace EiBericht
+{
+    /// <summary>
+    /// Layout of the EP302 return message, version 01, subversion 02. It holds no logic: the base
+    /// Bericht receives the identifiers, the accepted codes and the record definitions, all set
+    /// once in the constructor.
+    /// </summary>
+    public class EP302V0102 : Bericht
+    {
+        /// <summary>
+        /// Each field's Verplicht letter is one of "M", "C", "O" or "S". "S" appears only on the
+        /// Reserve fields. Patroon is either an empty string or a mask such as "NNN", "NNNNNNNN",
+        /// "NNNNAA" or "EEJJMMDD", and its length always equals the field's Lengte. For example,
+        /// the date fields have a Lengte of 8 and the mask "EEJJMMDD", also 8 characters. Keep the
+        /// mask and Lengte in step when either one changes.
+        /// </summary>
+        public EP302V0102()
+            : base()
+        {
+            // Standaard, Versie and Subversie carry the same values that the Voorlooprecord places
+            // at positions 2, 5 and 7 (Lengte 3, 2 and 2).
+            this.Standaard = "EP302";
+            this.Versie = "01";
+            this.Subversie = "02";
+
+            // Holds a single code, "180". The Voorlooprecord's "Code Externe-integratiebericht"
+            // field is three characters long with the pattern "NNN", so each entry here needs
+            // exactly three digits to fit it.
+            this.Codes = new List<String> { "180" };
+
+            // Every record here spans positions 0 to 370, and each field's Eind equals Start plus
+            // Lengte. For example, "Valutacode" runs from 114 to 117 with a Lengte of 3. Start is
+            // zero-based and Eind is exclusive, so consecutive fields touch without gaps or
+            // overlap. The "Reserve" fields fill the unused stretches so the layout still closes
+            // at 370. If a field is added, widened or moved, its Start, Eind and Lengte must
+            // change together, and the neighbouring fields or the following Reserve must shift or
+            // shrink by the same amount, or every later field will be read at the wrong offset. In
+            // records 01, 02, 04 and 98, the first Reserve ends at 310, and everything from 310
+            // onward holds return data such as "Retourcode (01)" to "(03)", amounts or reference
+            // numbers. Keep that 310 boundary when editing fields on either side of it.
+            this.Regels = new List<Regel> {
+                new Regel() {
+                    // Kenmerk must equal the two characters of the record's first field, "Kenmerk
+                    // Record" (Start 0, Eind 2), which every record here declares. Two Regel
+                    // entries with the same Kenmerk would make the record type ambiguous.
+                    Kenmerk = "01",
+                    Naam = "Voorlooprecord",
+                    Velden = new List<Veld> {
+                        new Veld() { Naam = "Kenmerk Record", Lengte = 2, Start = 0, Eind = 2, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Code Externe-integratiebericht", Lengte = 3, Start = 2, Eind = 5, Patroon = "NNN", Verplicht = "M" },
+                        new Veld() { Naam = "Versienummer Berichtstandaard", Lengte = 2, Start = 5, Eind = 7, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Subversienummer Berichtstandaard", Lengte = 2, Start = 7, Eind = 9, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Soort Bericht", Lengte = 1, Start = 9, Eind = 10, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Code Informatiesysteem Softwareleverancier", Lengte = 6, Start = 10, Eind = 16, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Versieaanduiding Informatiesysteem Softwareleverancier", Lengte = 10, Start = 16, Eind = 26, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Uzovi-nummer", Lengte = 4, Start = 26, Eind = 30, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Code Servicebureau", Lengte = 8, Start = 30, Eind = 38, Patroon = "NNNNNNNN", Verplicht = "C" },
+                        new Veld() { Naam = "Zorgverlenerscode", Lengte = 8, Start = 38, Eind = 46, Patroon = "NNNNNNNN", Verplicht = "C" },
+                        new Veld() { Naam = "Praktijkcode", Lengte = 8, Start = 46, Eind = 54, Patroon = "NNNNNNNN", Verplicht = "C" },
+                        new Veld() { Naam = "Instellingscode", Lengte = 8, Start = 54, Eind = 62, Patroon = "NNNNNNNN", Verplicht = "C" },
+                        new Veld() { Naam = "Identificatiecode Betaling Aan", Lengte = 2, Start = 62, Eind = 64, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Begindatum Declaratieperiode", Lengte = 8, Start = 64, Eind = 72, Patroon = "EEJJMMDD", Verplicht = "M" },
+                        new Veld() { Naam = "Einddatum Declaratieperiode", Lengte = 8, Start = 72, Eind = 80, Patroon = "EEJJMMDD", Verplicht = "M" },
+                        new Veld() { Naam = "Factuurnummer Declarant", Lengte = 12, Start = 80, Eind = 92, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Dagtekening Factuur", Lengte = 8, Start = 92, Eind = 100, Patroon = "EEJJMMDD", Verplicht = "M" },
+                        new Veld() { Naam = "Btw-identificatienummer", Lengte = 14, Start = 100, Eind = 114, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Valutacode", Lengte = 3, Start = 114, Eind = 117, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Reserve", Lengte = 193, Start = 117, Eind = 310, Patroon = "", Verplicht = "S" },
+                        new Veld() { Naam = "Referentienummer Zorgverzekeraar", Lengte = 24, Start = 310, Eind = 334, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Dagtekening Retourbericht", Lengte = 8, Start = 334, Eind = 342, Patroon = "EEJJMMDD", Verplicht = "M" },
+                        new Veld() { Naam = "Retourcode (01)", Lengte = 4, Start = 342, Eind = 346, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Retourcode (02)", Lengte = 4, Start = 346, Eind = 350, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Retourcode (03)", Lengte = 4, Start = 350, Eind = 354, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Reserve", Lengte = 16, Start = 354, Eind = 370, Patroon = "", Verplicht = "S" }
+                    }
+                },
+                new Regel() {
+                    Kenmerk = "02",
+                    Naam = "Verzekerdenrecord",
+                    Velden = new List<Veld> {
+                        new Veld() { Naam = "Kenmerk Record", Lengte = 2, Start = 0, Eind = 2, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Identificatie Detailrecord", Lengte = 12, Start = 2, Eind = 14, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Burgerservicenummer (bsn) Verzekerde", Lengte = 9, Start = 14, Eind = 23, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Uzovi-nummer", Lengte = 4, Start = 23, Eind = 27, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Verzekerdennummer (inschrijvingsnummer, Relatienummer)", Lengte = 15, Start = 27, Eind = 42, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Patient(identificatie)nummer", Lengte = 11, Start = 42, Eind = 53, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Datum Geboorte Verzekerde", Lengte = 8, Start = 53, Eind = 61, Patroon = "EEJJMMDD", Verplicht = "M" },
+                        new Veld() { Naam = "Code Geslacht Verzekerde", Lengte = 1, Start = 61, Eind = 62, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Naamcode/naamgebruik (01)", Lengte = 1, Start = 62, Eind = 63, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Naam Verzekerde (01)", Lengte = 25, Start = 63, Eind = 88, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Voorvoegsel Verzekerde (01)", Lengte = 10, Start = 88, Eind = 98, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Naamcode/naamgebruik (02)", Lengte = 1, Start = 98, Eind = 99, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Naam Verzekerde (02)", Lengte = 25, Start = 99, Eind = 124, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Voorvoegsel Verzekerde (02)", Lengte = 10, Start = 124, Eind = 134, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Voorletters Verzekerde", Lengte = 6, Start = 134, Eind = 140, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Naamcode/naamgebruik (03)", Lengte = 1, Start = 140, Eind = 141, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Postcode (huisadres) Verzekerde", Lengte = 6, Start = 141, Eind = 147, Patroon = "NNNNAA", Verplicht = "C" },
+                        new Veld() { Naam = "Postcode Buitenland", Lengte = 9, Start = 147, Eind = 156, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Huisnummer (huisadres) Verzekerde", Lengte = 5, Start = 156, Eind = 161, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Huisnummertoevoeging (huisadres) Verzekerde", Lengte = 6, Start = 161, Eind = 167, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Code Land Verzekerde", Lengte = 2, Start = 167, Eind = 169, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Debiteurnummer", Lengte = 11, Start = 169, Eind = 180, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Indicatie Client Overleden", Lengte = 1, Start = 180, Eind = 181, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Reserve", Lengte = 129, Start = 181, Eind = 310, Patroon = "", Verplicht = "S" },
+                        new Veld() { Naam = "Retourcode (01)", Lengte = 4, Start = 310, Eind = 314, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Retourcode (02)", Lengte = 4, Start = 314, Eind = 318, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Retourcode (03)", Lengte = 4, Start = 318, Eind = 322, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Reserve", Lengte = 48, Start = 322, Eind = 370, Patroon = "", Verplicht = "S" }
+                    }
+                },
+                new Regel() {
+                    Kenmerk = "04",
+                    Naam = "Prestatierecord",
+                    Velden = new List<Veld> {
+                        new Veld() { Naam = "Kenmerk Record", Lengte = 2, Start = 0, Eind = 2, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Identificatie Detailrecord", Lengte = 12, Start = 2, Eind = 14, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Burgerservicenummer (bsn) Verzekerde", Lengte = 9, Start = 14, Eind = 23, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Uzovi-nummer", Lengte = 4, Start = 23, Eind = 27, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Verzekerdennummer (inschrijvingsnummer, Relatienummer)", Lengte = 15, Start = 27, Eind = 42, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Machtigingsnummer", Lengte = 15, Start = 42, Eind = 57, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Doorsturen Toegestaan", Lengte = 1, Start = 57, Eind = 58, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Datum Prestatie", Lengte = 8, Start = 58, Eind = 66, Patroon = "EEJJMMDD", Verplicht = "M" },
+                        new Veld() { Naam = "Aanduiding Prestatiecodelijst", Lengte = 3, Start = 66, Eind = 69, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Prestatiecode", Lengte = 5, Start = 69, Eind = 74, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Aanduiding Diagnosecodelijst", Lengte = 3, Start = 74, Eind = 77, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Diagnosecode", Lengte = 8, Start = 77, Eind = 85, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Zorgverlenerscode Behandelaar/uitvoerder", Lengte = 8, Start = 85, Eind = 93, Patroon = "NNNNNNNN", Verplicht = "M" },
+                        new Veld() { Naam = "Zorgverlenerscode Voorschrijver/verwijzer", Lengte = 8, Start = 93, Eind = 101, Patroon = "NNNNNNNN", Verplicht = "C" },
+                        new Veld() { Naam = "Specialisme Voorschrijver/verwijzer", Lengte = 4, Start = 101, Eind = 105, Patroon = "NNNN", Verplicht = "C" },
+                        new Veld() { Naam = "Tarief Prestatie (incl. Btw)", Lengte = 8, Start = 105, Eind = 113, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Berekend Bedrag (incl. Btw)", Lengte = 8, Start = 113, Eind = 121, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Indicatie Debet/credit (01)", Lengte = 1, Start = 121, Eind = 122, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Btw-percentage Declaratiebedrag", Lengte = 4, Start = 122, Eind = 126, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Declaratiebedrag (incl. Btw)", Lengte = 8, Start = 126, Eind = 134, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Indicatie Debet/credit (02)", Lengte = 1, Start = 134, Eind = 135, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Referentienummer Dit Prestatierecord", Lengte = 20, Start = 135, Eind = 155, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Referentienummer Voorgaande Gerelateerde Prestatierecord", Lengte = 20, Start = 155, Eind = 175, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Reserve", Lengte = 135, Start = 175, Eind = 310, Patroon = "", Verplicht = "S" },
+                        new Veld() { Naam = "Berekend Bedrag Zorgverzekeraar", Lengte = 8, Start = 310, Eind = 318, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Indicatie Debet/credit (03)", Lengte = 1, Start = 318, Eind = 319, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Toegekend Bedrag", Lengte = 8, Start = 319, Eind = 327, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Indicatie Debet/credit (04)", Lengte = 1, Start = 327, Eind = 328, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Retourcode (01)", Lengte = 4, Start = 328, Eind = 332, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Retourcode (02)", Lengte = 4, Start = 332, Eind = 336, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Retourcode (03)", Lengte = 4, Start = 336, Eind = 340, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Reserve", Lengte = 30, Start = 340, Eind = 370, Patroon = "", Verplicht = "S" }
+                    }
+                },
+                new Regel() {
+                    Kenmerk = "98",
+                    Naam = "Commentaarrecord",
+                    Velden = new List<Veld> {
+                        new Veld() { Naam = "Kenmerk Record", Lengte = 2, Start = 0, Eind = 2, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Identificatie Detailrecord", Lengte = 12, Start = 2, Eind = 14, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Regelnummer Vrije Tekst", Lengte = 4, Start = 14, Eind = 18, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Vrije Tekst", Lengte = 140, Start = 18, Eind = 158, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Reserve", Lengte = 152, Start = 158, Eind = 310, Patroon = "", Verplicht = "S" },
+                        new Veld() { Naam = "Retourcode (01)", Lengte = 4, Start = 310, Eind = 314, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Retourcode (02)", Lengte = 4, Start = 314, Eind = 318, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Retourcode (03)", Lengte = 4, Start = 318, Eind = 322, Patroon = "", Verplicht = "O" },
+                        new Veld() { Naam = "Reserve", Lengte = 48, Start = 322, Eind = 370, Patroon = "", Verplicht = "S" }
+                    }
+                },
+                new Regel() {
+                    Kenmerk = "99",
+                    Naam = "Sluitrecord",
+                    Velden = new List<Veld> {
+                        new Veld() { Naam = "Kenmerk Record", Lengte = 2, Start = 0, Eind = 2, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Aantal Verzekerdenrecords Retour", Lengte = 6, Start = 2, Eind = 8, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Aantal Debiteurrecords Retour", Lengte = 6, Start = 8, Eind = 14, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Aantal Prestatierecords Retour", Lengte = 6, Start = 14, Eind = 20, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Aantal Commentaarrecords Retour", Lengte = 6, Start = 20, Eind = 26, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Totaal Aantal Detailrecords Retour", Lengte = 7, Start = 26, Eind = 33, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Totaal Ingediend Declaratiebedrag", Lengte = 11, Start = 33, Eind = 44, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Indicatie Debet/credit (01)", Lengte = 1, Start = 44, Eind = 45, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Totaal Toegekend Bedrag", Lengte = 11, Start = 45, Eind = 56, Patroon = "", Verplicht = "C" },
+                        new Veld() { Naam = "Indicatie Debet/credit (02)", Lengte = 1, Start = 56, Eind = 57, Patroon = "", Verplicht = "M" },
+                        new Veld() { Naam = "Reserve", Lengte = 313, Start = 57, Eind = 370, Patroon = "", Verplicht = "S" }
+                    }
+                }
+            };
+        }
+    }
+}
