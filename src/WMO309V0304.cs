@@ -196,7 +196,7 @@ namespace EiBericht
                     new Veld() { Naam = "Volume", Lengte=8,Start=55,Eind=63, Patroon = "", Verplicht = "M"},
                     new Veld() { Naam = "Eenheid", Lengte=2,Start=63,Eind=65, Patroon = "", Verplicht = "M"},
                     new Veld() { Naam = "Leveringsvorm", Lengte=1,Start=65,Eind=66, Patroon = "", Verplicht = "O"},
-                    new Veld() { Naam = "Reserve", Lengte=44,Start=66,Eind=110, Patroon = "", Verplicht = "M"},
+                    new Veld() { Naam = "Reserve", Lengte=44,Start=66,Eind=110, Patroon = "", Verplicht = "S"},
                     })
                 },
 #endregion 
