@@ -174,7 +174,7 @@ namespace EiBericht
             PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Eenheid", Lengte = 2, Start = 63, Eind = 65, Patroon = "", Verplicht = "M" });
             PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Leveringsvorm", Lengte = 1, Start = 65, Eind = 66, Patroon = "", Verplicht = "O" });
             // This Reserve is 44 = 110 - 66.
-            PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Reserve", Lengte = 44, Start = 66, Eind = 110, Patroon = "", Verplicht = "M" });
+            PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Reserve", Lengte = 44, Start = 66, Eind = 110, Patroon = "", Verplicht = "S" });
             PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Retourcode (01)", Lengte = 4, Start = 110, Eind = 114, Patroon = "", Verplicht = "M" });
             PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Retourcode (02)", Lengte = 4, Start = 114, Eind = 118, Patroon = "", Verplicht = "O" });
             PRODUCTRECORD_BESCHIKT.Velden.Add(new Veld { Naam = "Retourcode (03)", Lengte = 4, Start = 118, Eind = 122, Patroon = "", Verplicht = "O" });
