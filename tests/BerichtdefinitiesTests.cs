@@ -30,5 +30,16 @@ namespace EiBericht.Tests
                          select b.Standaard + b.Versie + b.Subversie + " " + r.Kenmerk + " " + v.Naam + " " + v.Start;
             Assert.Empty(fouten);
         }
+
+        [Fact]
+        public void ReserveIsNietVerplicht()
+        {
+            var fouten = from b in Berichtdefinities.Standaarden
+                         from r in b.Regels
+                         from v in r.Velden
+                         where v.Naam == "Reserve" && v.Verplicht != "S"
+                         select b.Standaard + b.Versie + b.Subversie + " " + r.Kenmerk + " " + v.Start;
+            Assert.Empty(fouten);
+        }
     }
 }
