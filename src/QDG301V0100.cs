@@ -2,9 +2,8 @@ namespace EiBericht
 {
     /// <summary>
     /// Layout of the QDG301 insurer-processed claims message, version 01.00. The class name
-    /// reflects these values, while the file name carries a different version, so go by the values
-    /// set below. The record types are the header, the service line and the trailer, with no
-    /// insured-person record.
+    /// reflects these values. The record types are the header, the service line and the trailer,
+    /// with no insured-person record.
     /// </summary>
     public class QDG301V0100 : Bericht
     {
