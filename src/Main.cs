@@ -438,8 +438,7 @@ namespace EiBericht {
             using (Sci_TextRange tr = new Sci_TextRange(new IntPtr(start), new IntPtr(end), end-start))
             {
                 Win32.SendMessage(PluginBase.GetCurrentScintilla(), SciMsg.SCI_GETTEXTRANGE, 0, tr.NativePointer);
-                string version = tr.lpstrText;
-                return version;
+                return tr.lpstrText;
             }
         }
         #endregion

@@ -122,7 +122,7 @@ namespace EiBericht.Tests
                 over = Application.OpenForms.OfType<Form>().FirstOrDefault((f) => f.Modal);
                 if (over == null) return;
                 timer.Stop();
-                ((Button)over.AcceptButton).PerformClick();
+                over.AcceptButton.PerformClick();
             };
             timer.Start();
             npp.RunCommand(4);
